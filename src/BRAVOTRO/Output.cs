@@ -1,0 +1,14 @@
+using System.IO;
+
+namespace BRAVOTRO
+{
+	public interface Output
+	{
+		Stream Stream
+		{
+			get;
+		}
+
+		void End ();
+	}
+}

@@ -1,0 +1,6 @@
+public enum BattleState
+{
+	Running,
+	Finish,
+	Cutoff
+}

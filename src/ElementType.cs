@@ -1,0 +1,8 @@
+public enum ElementType
+{
+	火,
+	金,
+	木,
+	水,
+	土,
+}

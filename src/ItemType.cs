@@ -1,0 +1,7 @@
+public enum ItemType
+{
+	草药,
+	丹方,
+	货币,
+	图谱,
+}

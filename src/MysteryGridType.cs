@@ -1,0 +1,5 @@
+public enum MysteryGridType
+{
+	掉落,
+	怪物
+}

@@ -1,0 +1,5 @@
+public enum MysteryMonsterType
+{
+	鬼,
+	妖
+}

@@ -1,0 +1,7 @@
+public struct PlayerAttr
+{
+	public int Level;
+	public int Exp;
+	public int Sex;
+	public int Fatigue;
+}

@@ -1,0 +1,5 @@
+public struct Remark
+{
+public string name;
+public string[] url;
+}

@@ -1,0 +1,4 @@
+public enum ShopKind
+{
+	普通,
+}

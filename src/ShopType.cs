@@ -1,0 +1,6 @@
+public enum ShopType
+{
+	道具,
+	装备,
+	装备模板
+}

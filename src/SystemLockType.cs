@@ -1,0 +1,5 @@
+public enum SystemLockType
+{
+	等级,
+	锁定
+}
